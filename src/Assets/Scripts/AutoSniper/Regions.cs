@@ -29,7 +29,7 @@ public class Regions : MonoBehaviour {
 
 	void Start()
 	{
-    mainmenuSource = this.transform.gameObject.AddComponent<AudioSource>();
+    mainmenuSource = gameObject.AddComponent<AudioSource>();
     
     mainmenuSource.clip = Menubackground;
     mainmenuSource.loop = true;
