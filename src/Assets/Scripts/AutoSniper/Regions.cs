@@ -82,14 +82,14 @@ public class Regions : MonoBehaviour {
 	        	SceneManager.LoadScene ("Main4");
 			}
 
-			// Loads the X buttion which is the menu
+			// Loads the X button which is the menu
 			if (Mybutton.HitChecker(XButton))
 			{
 				SceneManager.LoadScene ("Main");
 			}
 
 
-      // Clears player prefefs
+      // Clears player prefs
       if (Mybutton.HitChecker (ClearPrefs)) {
         GetComponent<AudioSource>().PlayOneShot (sound_touch);
         PlayerPrefs.DeleteAll ();
